@@ -1,0 +1,23 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+namespace evrefen
+{
+    /// <summary>
+    /// Code-behind for the branch locations page; it holds no state and does no work on load.
+    /// </summary>
+    public class Branches : System.Web.UI.Page
+    {
+        protected System.Web.UI.HtmlControls.HtmlHead Head1;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
